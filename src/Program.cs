@@ -34,9 +34,9 @@ namespace FootballScore
             CalculateResult();
         }
 
-        private static int GetNumberFromInput(string input)
+        private static int GetNumberFromInput(string prompt)
         {
-            Console.WriteLine(input);
+            Console.WriteLine(prompt);
             // int.Parse throws on empty, non-numeric or out-of-range input, and a null from
             // ReadLine at end of input throws too; no retry is made, so one bad entry ends the
             // program before any score is shown.
