@@ -40,8 +40,7 @@ namespace FootballScore
             // int.Parse throws on empty, non-numeric or out-of-range input, and a null from
             // ReadLine at end of input throws too; no retry is made, so one bad entry ends the
             // program before any score is shown.
-            int number = int.Parse(Console.ReadLine());
-            return number;
+            return int.Parse(Console.ReadLine());
         }
         private static void CalculateResult()
         {
